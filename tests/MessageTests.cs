@@ -180,9 +180,7 @@ public class MessageTests
     ((MessageWithHeader)message).SetHeaderFrame("kept");
     Assert.Throws<InvalidOperationException>(() => message.ReadNativeMessage(IntPtr.Zero));
     Assert.Equal("kept", ((MessageWithHeader)message).GetHeaderFrame());
-    var write = type.GetMethod("WriteNativeMessage", new[] { typeof(IntPtr) });
-    var thrown = Assert.Throws<TargetInvocationException>(() => write.Invoke(message, new object[] { IntPtr.Zero }));
-    Assert.IsType<InvalidOperationException>(thrown.InnerException);
+    Assert.Throws<InvalidOperationException>(() => message.WriteNativeMessage(IntPtr.Zero));
   }
 }
 }  // namespace lorrelor.Tests

@@ -32,5 +32,6 @@ public interface MessageInternals : IExtendedDisposable
   IntPtr TypeSupportHandle { get; }
   void ReadNativeMessage(IntPtr handle);
   void WriteNativeMessage();
+  void WriteNativeMessage(IntPtr handle);
 }
 }  // namespace ROS2.Internal
