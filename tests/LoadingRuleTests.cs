@@ -19,7 +19,8 @@ public class LoadingRuleTests
     return directory;
   });
 
-  static (int ExitCode, string Error) RunExample(string className, string rmwImplementation, string rosDistro)
+  static (int ExitCode, string Error) RunExample(string className, string rmwImplementation, string rosDistro,
+    string libraryPath = null)
   {
     var start = new ProcessStartInfo("dotnet")
     {
@@ -32,6 +33,8 @@ public class LoadingRuleTests
       start.Environment["RMW_IMPLEMENTATION"] = rmwImplementation;
     if (rosDistro != null)
       start.Environment["ROS_DISTRO"] = rosDistro;
+    if (libraryPath != null)
+      start.Environment["LD_LIBRARY_PATH"] = libraryPath;
     using Process process = Process.Start(start);
     process.StandardInput.Write("[{\"class\": \"" + className + "\", \"fields\": {}}]");
     process.StandardInput.Close();
@@ -60,6 +63,8 @@ public class LoadingRuleTests
     }
     Assert.Equal(0, RunExample(className, "rmw_cyclonedds_cpp", null).ExitCode);
     Assert.Equal(0, RunExample(className, null, "galactic").ExitCode);
+    // A library missing beside the assembly is found on the system's search path.
+    Assert.Equal(0, RunExample(className, null, null, AppContext.BaseDirectory).ExitCode);
   }
 }
 }  // namespace lorrelor.Tests

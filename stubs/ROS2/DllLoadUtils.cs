@@ -16,7 +16,7 @@ public class DllLoadUtils
   public IntPtr LoadLibraryNoSuffix(string name)
   {
     return NativeLibrary.Load("lib" + name + ".so", typeof(DllLoadUtils).Assembly,
-      DllImportSearchPath.AssemblyDirectory);
+      DllImportSearchPath.AssemblyDirectory | DllImportSearchPath.SafeDirectories);
   }
 
   public IntPtr GetProcAddress(IntPtr library, string symbol)
