@@ -76,9 +76,9 @@ public class GroundTruth : MessageInternals, MessageWithHeader, Message
     dllLoadUtils = DllLoadUtilsFactory.GetDllLoadUtils();
     // These package-wide libraries are loaded before the GroundTruth library below, so they are
     // already in the process when it loads.
-    IntPtr messageLibraryTypesupport = dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_c");
-    IntPtr messageLibraryGenerator = dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_generator_c");
-    IntPtr messageLibraryIntro = dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_introspection_c");
+    dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_c");
+    dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_generator_c");
+    dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_introspection_c");
     MessageTypeSupportPreload();
 
     // Every native entry point below is resolved from this one library. Each symbol name must

@@ -16,9 +16,9 @@ public class RaceControl : System.IDisposable, ROS2.Internal.MessageInternals, R
   static RaceControl()
   {
     dllLoadUtils = ROS2.DllLoadUtilsFactory.GetDllLoadUtils();
-    System.IntPtr messageLibraryTypesupport = dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_c");
-    System.IntPtr messageLibraryGenerator = dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_generator_c");
-    System.IntPtr messageLibraryIntro = dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_introspection_c");
+    dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_c");
+    dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_generator_c");
+    dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_introspection_c");
 
     MessageTypeSupportPreload();
 
@@ -316,8 +316,8 @@ public class RaceControl : System.IDisposable, ROS2.Internal.MessageInternals, R
       {
         // This local instance shadows the static field of the same name.
         ROS2.DllLoadUtils dllLoadUtils = ROS2.DllLoadUtilsFactory.GetDllLoadUtils();
-        System.IntPtr messageLibraryPtr_ts_fastrtps = dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_fastrtps_cpp");
-        System.IntPtr messageLibraryPtr_ts_fastrtps_c = dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_fastrtps_c");
+        dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_fastrtps_cpp");
+        dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_fastrtps_c");
       }
     }
   }

@@ -105,7 +105,6 @@ public class VehicleData : MessageInternals, MessageWithHeader, Message
     Header = new std_msgs.msg.Header();
   }
 
-#pragma warning disable 219, 162
   /// <summary>
   /// Preloads the package's FastRTPS typesupport libraries before the message's own library is
   /// opened. It acts only on Linux, and only when the middleware is rmw_fastrtps_cpp, whether set
@@ -138,12 +137,11 @@ public class VehicleData : MessageInternals, MessageWithHeader, Message
       {
         DllLoadUtils dllLoadUtils = DllLoadUtilsFactory.GetDllLoadUtils();
         // The C++ typesupport library is loaded first, then the C one.
-        IntPtr messageLibraryTypesupportFastRTPS = dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_fastrtps_cpp");
-        IntPtr messageLibraryTypesupportFastRTPS_c = dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_fastrtps_c");
+        dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_fastrtps_cpp");
+        dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_fastrtps_c");
       }
     }
   }
-#pragma warning restore 219, 162
 
   /// <summary>
   /// The null initialisers run before the static constructor body, so they never overwrite the
@@ -253,9 +251,9 @@ public class VehicleData : MessageInternals, MessageWithHeader, Message
     // The order is: the three package-level libraries, then the middleware-specific preload, then
     // the message's own library. Keep this order when adding or removing loads, so the package
     // libraries are already in the process when the message library is opened.
-    IntPtr messageLibraryTypesupport = dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_c");
-    IntPtr messageLibraryGenerator = dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_generator_c");
-    IntPtr messageLibraryIntro = dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_introspection_c");
+    dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_c");
+    dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_generator_c");
+    dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_introspection_c");
     // Runs after the package libraries and before nativelibrary. On Linux it may load further
     // typesupport libraries before the message library is opened.
     MessageTypeSupportPreload();

@@ -87,8 +87,8 @@ public class VehicleInputs : ROS2.Internal.MessageInternals, ROS2.MessageWithHea
       if (ros_middleware == "rmw_fastrtps_cpp")
       {
         var dllLoadUtils = ROS2.DllLoadUtilsFactory.GetDllLoadUtils();
-        IntPtr messageLibraryTypesupportFastRTPS_C = dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_fastrtps_cpp");
-        IntPtr messageLibraryTypesupportFastRTPS_CPP = dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_fastrtps_c");
+        dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_fastrtps_cpp");
+        dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_fastrtps_c");
       }
     }
   }
@@ -176,10 +176,10 @@ public class VehicleInputs : ROS2.Internal.MessageInternals, ROS2.MessageWithHea
   {
     dllLoadUtils = ROS2.DllLoadUtilsFactory.GetDllLoadUtils();
     // The package-wide libraries are opened before the per-message library, so they are already in
-    // the process when that library is loaded. The returned pointers are not needed afterwards.
-    IntPtr messageLibraryTypesupport = dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_c");
-    IntPtr messageLibraryGenerator = dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_generator_c");
-    IntPtr messageLibraryIntro = dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_introspection_c");
+    // the process when that library is loaded.
+    dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_c");
+    dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_generator_c");
+    dllLoadUtils.LoadLibraryNoSuffix("lorrelor__rosidl_typesupport_introspection_c");
     MessageTypeSupportPreload();
 
     // Every GetProcAddress below resolves a symbol by exact name from this library. Renaming a
