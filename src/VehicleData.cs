@@ -116,8 +116,8 @@ public class VehicleData : MessageInternals, MessageWithHeader, Message
     {
       // Read once, while the static constructor runs. Changing RMW_IMPLEMENTATION later in the
       // same process does not change what was loaded.
-      string loadedRmw = Environment.GetEnvironmentVariable("RMW_IMPLEMENTATION");
-      if (loadedRmw == null)
+      string rmwImplementation = Environment.GetEnvironmentVariable("RMW_IMPLEMENTATION");
+      if (rmwImplementation == null)
       {
         string rosDistro = Environment.GetEnvironmentVariable("ROS_DISTRO");
         // When RMW_IMPLEMENTATION is unset and ROS_DISTRO is exactly "galactic", nothing is
@@ -128,12 +128,12 @@ public class VehicleData : MessageInternals, MessageWithHeader, Message
         }
         // In every other case, an unset RMW_IMPLEMENTATION is treated as rmw_fastrtps_cpp, so the
         // preload below runs.
-        loadedRmw = "rmw_fastrtps_cpp";
+        rmwImplementation = "rmw_fastrtps_cpp";
       }
       // Any other middleware name, including a different case of this one, skips the preload. An
       // RMW_IMPLEMENTATION set to an empty string is not null, so it bypasses the default above
       // and reaches this check without a match.
-      if (loadedRmw == "rmw_fastrtps_cpp")
+      if (rmwImplementation == "rmw_fastrtps_cpp")
       {
         DllLoadUtils dllLoadUtils = DllLoadUtilsFactory.GetDllLoadUtils();
         // The C++ typesupport library is loaded first, then the C one.
@@ -808,10 +808,10 @@ public class VehicleData : MessageInternals, MessageWithHeader, Message
       {
         // The header pointer is derived from the handle passed in, not from _handle. Reading
         // another message's handle therefore also reads that message's header.
-        IntPtr pStr = native_get_nested_message_handle_header(handle);
+        IntPtr pStruct = native_get_nested_message_handle_header(handle);
         // Header must not be null here. A null Header makes this line throw
         // NullReferenceException, and none of the properties below are updated.
-        Header.ReadNativeMessage(pStr);
+        Header.ReadNativeMessage(pStruct);
       }
     // Each field is copied by its own native call, in property declaration order. Every managed
     // value is overwritten; there is no partial update.
@@ -879,10 +879,10 @@ public class VehicleData : MessageInternals, MessageWithHeader, Message
     {
       // The header is written first, into the nested header of the given message, and the flat
       // fields follow.
-      IntPtr pStr = native_get_nested_message_handle_header(handle);
+      IntPtr pStruct = native_get_nested_message_handle_header(handle);
       // The same null rule as in reading applies: Header must be non-null, or this throws before
       // any field below is written. In that case the native fields keep their previous values.
-      Header.WriteNativeMessage(pStr);
+      Header.WriteNativeMessage(pStruct);
     }
     // Each property is passed by value with no range check on this side, so NaN or infinity in a
     // float property is written as it is.
