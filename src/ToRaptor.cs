@@ -357,8 +357,6 @@ public class ToRaptor : ROS2.Internal.MessageInternals, ROS2.MessageWithHeader, 
   private delegate void NativeWriteFieldVeh_numType(System.IntPtr messageHandle, byte value);
 
   private static NativeWriteFieldVeh_numType native_write_field_veh_num = null;
-
-#pragma warning restore 169, 649
 };  // class ToRaptor
 }  // namespace msg
 }  // namespace lorrelor
