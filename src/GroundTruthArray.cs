@@ -68,33 +68,33 @@ public class GroundTruthArray : MessageInternals, MessageWithHeader, Message
     MessageTypeSupportPreload();
 
     IntPtr messageLibraryTypesupport = dllLoadUtils.LoadLibrary("lorrelor_ground_truth_array__rosidl_typesupport_c");
-    IntPtr native_get_typesupport = dllLoadUtils.GetProcAddress(messageLibraryTypesupport, "lorrelor__msg__GroundTruthArray_native_get_type_support");
+    IntPtr native_get_typesupport_ptr = dllLoadUtils.GetProcAddress(messageLibraryTypesupport, "lorrelor__msg__GroundTruthArray_native_get_type_support");
     GroundTruthArray.native_get_typesupport = (NativeGetTypeSupportType)Marshal.GetDelegateForFunctionPointer(
-      native_get_typesupport, typeof(NativeGetTypeSupportType));
+      native_get_typesupport_ptr, typeof(NativeGetTypeSupportType));
 
-    IntPtr native_create_native_message = dllLoadUtils.GetProcAddress(messageLibraryTypesupport, "lorrelor__msg__GroundTruthArray_native_create_native_message");
+    IntPtr native_create_native_message_ptr = dllLoadUtils.GetProcAddress(messageLibraryTypesupport, "lorrelor__msg__GroundTruthArray_native_create_native_message");
     GroundTruthArray.native_create_native_message = (NativeCreateNativeMessageType)Marshal.GetDelegateForFunctionPointer(
-      native_create_native_message, typeof(NativeCreateNativeMessageType));
+      native_create_native_message_ptr, typeof(NativeCreateNativeMessageType));
 
-    IntPtr native_destroy_native_message = dllLoadUtils.GetProcAddress(messageLibraryTypesupport, "lorrelor__msg__GroundTruthArray_native_destroy_native_message");
+    IntPtr native_destroy_native_message_ptr = dllLoadUtils.GetProcAddress(messageLibraryTypesupport, "lorrelor__msg__GroundTruthArray_native_destroy_native_message");
     GroundTruthArray.native_destroy_native_message = (NativeDestroyNativeMessageType)Marshal.GetDelegateForFunctionPointer(
-      native_destroy_native_message, typeof(NativeDestroyNativeMessageType));
+      native_destroy_native_message_ptr, typeof(NativeDestroyNativeMessageType));
 
-    IntPtr native_get_nested_message_handle_header = dllLoadUtils.GetProcAddress(messageLibraryTypesupport, "lorrelor__msg__GroundTruthArray_native_get_nested_message_handle_header");
+    IntPtr native_get_nested_message_handle_header_ptr = dllLoadUtils.GetProcAddress(messageLibraryTypesupport, "lorrelor__msg__GroundTruthArray_native_get_nested_message_handle_header");
     GroundTruthArray.native_get_nested_message_handle_header = (NativeGetNestedHandleHeaderType)Marshal.GetDelegateForFunctionPointer(
-      native_get_nested_message_handle_header, typeof(NativeGetNestedHandleHeaderType));
+      native_get_nested_message_handle_header_ptr, typeof(NativeGetNestedHandleHeaderType));
 
-    IntPtr native_get_nested_message_handle_vehicles = dllLoadUtils.GetProcAddress(messageLibraryTypesupport, "lorrelor__msg__GroundTruthArray_native_get_nested_message_handle_vehicles");
+    IntPtr native_get_nested_message_handle_vehicles_ptr = dllLoadUtils.GetProcAddress(messageLibraryTypesupport, "lorrelor__msg__GroundTruthArray_native_get_nested_message_handle_vehicles");
     GroundTruthArray.native_get_nested_message_handle_vehicles = (NativeGetNestedHandleVehiclesType)Marshal.GetDelegateForFunctionPointer(
-      native_get_nested_message_handle_vehicles, typeof(NativeGetNestedHandleVehiclesType));
+      native_get_nested_message_handle_vehicles_ptr, typeof(NativeGetNestedHandleVehiclesType));
 
-    IntPtr native_get_array_size_vehicles = dllLoadUtils.GetProcAddress(messageLibraryTypesupport, "lorrelor__msg__GroundTruthArray_native_get_array_size_vehicles");
+    IntPtr native_get_array_size_vehicles_ptr = dllLoadUtils.GetProcAddress(messageLibraryTypesupport, "lorrelor__msg__GroundTruthArray_native_get_array_size_vehicles");
     GroundTruthArray.native_get_array_size_vehicles = (NativeGetArraySizeVehiclesType)Marshal.GetDelegateForFunctionPointer(
-      native_get_array_size_vehicles, typeof(NativeGetArraySizeVehiclesType));
+      native_get_array_size_vehicles_ptr, typeof(NativeGetArraySizeVehiclesType));
 
-    IntPtr native_init_sequence_vehicles = dllLoadUtils.GetProcAddress(messageLibraryTypesupport, "lorrelor__msg__GroundTruthArray_native_init_sequence_vehicles");
+    IntPtr native_init_sequence_vehicles_ptr = dllLoadUtils.GetProcAddress(messageLibraryTypesupport, "lorrelor__msg__GroundTruthArray_native_init_sequence_vehicles");
     GroundTruthArray.native_init_sequence_vehicles = (NativeInitSequenceVehiclesType)Marshal.GetDelegateForFunctionPointer(
-      native_init_sequence_vehicles, typeof(NativeInitSequenceVehiclesType));
+      native_init_sequence_vehicles_ptr, typeof(NativeInitSequenceVehiclesType));
   }
 
   public IntPtr TypeSupportHandle
